@@ -133,7 +133,7 @@ namespace Il2CppSystem.Security.Cryptography
 			System.IntPtr exc = default;
 			// The stored method pointer is invoked as it is. Unlike the other members, it is not
 			// looked up on the object's runtime class first.
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -162,7 +162,7 @@ namespace Il2CppSystem.Security.Cryptography
 			// A failure in the native constructor surfaces as a managed exception. The allocated
 			// object is then left without initialization.
 			System.IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -183,10 +183,10 @@ namespace Il2CppSystem.Security.Cryptography
 			NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672340);
 			NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672341);
 			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672342);
-			NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672343);
+			NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672343);
 			NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672344);
 			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672345);
-			NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672346);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ToBase64Transform>.NativeClassPtr, 100672346);
 		}
 
 		/// <summary>
@@ -200,10 +200,10 @@ namespace Il2CppSystem.Security.Cryptography
 		private static readonly System.IntPtr NativeMethodInfoPtr_TransformBlock_Public_Virtual_Final_New_Int32_ArrayOf_Byte_Int32_Int32_ArrayOf_Byte_Int32_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_TransformFinalBlock_Public_Virtual_Final_New_ArrayOf_Byte_ArrayOf_Byte_Int32_Int32_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-		private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_1;
+		private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
-		private static readonly System.IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 
 }
