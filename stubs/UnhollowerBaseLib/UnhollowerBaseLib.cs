@@ -44,9 +44,7 @@ namespace UnhollowerBaseLib
 
 		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
 		{
-			var (_, name, parameterCount) = MethodTokens.FirstOrDefault(m => m.Token == token);
-			if (name == null)
-				return IntPtr.Zero;
+			var (_, name, parameterCount) = MethodTokens.First(m => m.Token == token);
 			return ToPtr(((Type)Target(clazz)).GetMember(name, MemberTypes.Constructor | MemberTypes.Method, InstanceMembers)
 				.Cast<MethodBase>().FirstOrDefault(m => m.GetParameters().Length == parameterCount));
 		}
